@@ -24,5 +24,13 @@ namespace SCSMEntityExplorer
 
         }
 
+        /// <summary>
+        /// The drop-down shows an entity type by Name (setting ShowEntityTypesAs 0) or by DisplayName (1).
+        /// </summary>
+        public override String ToString()
+        {
+            return Properties.Settings.Default.ShowEntityTypesAs == 1 ? this.DisplayName : this.Name;
+        }
+
     }
 }
