@@ -51,6 +51,11 @@ namespace SCSMEntityExplorer.Tests
             return myGrid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[iColumn].Value)).ToArray();
         }
 
+        private static String[] Headers(DataGridView myGrid)
+        {
+            return myGrid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray();
+        }
+
         private DataGridView Objects { get { return Find<DataGridView>(myForm, "dataGridViewObjects"); } }
 
         private void Connect()
@@ -137,15 +142,15 @@ namespace SCSMEntityExplorer.Tests
         {
             Connect();
             Choose("Demo.Computer");
-            Assert.Equal(new[] { "Object", "Id", "PrincipalName", "Location", "AssetStatus" }, Objects.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+            Assert.Equal(new[] { "Object", "Id", "PrincipalName", "Location", "AssetStatus" }, Headers(Objects));
             Assert.Equal(new[] { "PC01", "00000000-0000-0000-0004-000000000003", "pc01.demo.local", "Room 1", "Deployed" }, Objects.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)));
             Assert.Equal(new[] { "Room 1", "" }, Column(Objects, 3));
 
             ChangeSettings(() => Properties.Settings.Default.PropertiesTraversalDepth = 0);
-            Assert.Equal(new[] { "Object", "Id", "PrincipalName", "Location" }, Objects.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+            Assert.Equal(new[] { "Object", "Id", "PrincipalName", "Location" }, Headers(Objects));
 
             ChangeSettings(() => { Properties.Settings.Default.PropertiesTraversalDepth = 1; Properties.Settings.Default.PropertiesExtensionMode = 1; });
-            Assert.Equal(new[] { "Object", "Id", "PrincipalName", "AssetStatus" }, Objects.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+            Assert.Equal(new[] { "Object", "Id", "PrincipalName", "AssetStatus" }, Headers(Objects));
         }
 
         [Fact]
