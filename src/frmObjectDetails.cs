@@ -65,15 +65,15 @@ namespace SCSMEntityExplorer
 
                 // Populate the Related Source grid view
                 dataGridViewRelatedSource.Rows.Clear();
-                IList<EnterpriseManagementRelationshipObject<EnterpriseManagementObject>> myObjects; 
+                IList<EnterpriseManagementRelationshipObject<EnterpriseManagementObject>> mySourceObjects; 
                 // Only direct links count here, where this object is the source; the Target column
                 // of each link fills the row.
-                myObjects = mg.EntityObjects.GetRelationshipObjectsWhereSource<EnterpriseManagementObject>(emo.Id, TraversalDepth.OneLevel, ObjectQueryOptions.Default);
-                foreach (EnterpriseManagementRelationshipObject<EnterpriseManagementObject> myObject1 in myObjects)
+                mySourceObjects = mg.EntityObjects.GetRelationshipObjectsWhereSource<EnterpriseManagementObject>(emo.Id, TraversalDepth.OneLevel, ObjectQueryOptions.Default);
+                foreach (EnterpriseManagementRelationshipObject<EnterpriseManagementObject> mySourceObject in mySourceObjects)
                 {
                     // Row cell order must match the designer's column order, because the click
                     // handler reads the hidden object id from the fourth cell by column name.
-                    dataGridViewRelatedSource.Rows.Add(mg.EntityTypes.GetRelationshipClass(myObject1.RelationshipId).Name, myObject1.TargetObject.DisplayName, myObject1.RelationshipId.ToString(), myObject1.TargetObject.Id.ToString());
+                    dataGridViewRelatedSource.Rows.Add(mg.EntityTypes.GetRelationshipClass(mySourceObject.RelationshipId).Name, mySourceObject.TargetObject.DisplayName, mySourceObject.RelationshipId.ToString(), mySourceObject.TargetObject.Id.ToString());
                 }
                 dataGridViewRelatedSource.Sort(colRSRelationship, ListSortDirection.Ascending);
 
